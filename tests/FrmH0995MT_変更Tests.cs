@@ -7,7 +7,7 @@ namespace H0995MT.Tests
     public class FrmH0995MT_変更Tests
     {
         [Fact]
-        public void J1_ShowsEveryDeclaredControl()
+        public void ShowsEveryDeclaredControl()
         {
             using (var form = new FrmH0995MT_変更())
             {
@@ -25,7 +25,7 @@ namespace H0995MT.Tests
         }
 
         [Fact]
-        public void J2_ChkSyobetuTogglesTxtSyubetu_Nm()
+        public void ChkSyobetuTogglesTxtSyubetu_Nm()
         {
             using (var form = new FrmH0995MT_変更())
             {
